@@ -46,7 +46,7 @@ public class MessageBoxEx
 
     // Show localized message box
     public static DialogResult Show(string sMessage, string sTitle,
-        MessageBoxButtons oButtons, MessageBoxIcon oMessageBoxIcon, clsLanguage oLang)
+        MessageBoxButtons oButtons, MessageBoxIcon oMessageBoxIcon, clsLanguage oLang = null)
     {
         // Set buttons
         oWindowsHookProc = HookCallback;

@@ -2275,7 +2275,7 @@ public partial class frmMain : Form
         oCheckBoxes[oCheckBoxes.Count - 1].Location = new Point(0, 0);
         oCheckBoxes[oCheckBoxes.Count - 1].AutoSize = false;
         oCheckBoxes[oCheckBoxes.Count - 1].Size = new Size(150, 24);
-        oCheckBoxes[oCheckBoxes.Count - 1].CheckAlign = ContentAlignment.MiddleCenter;
+        oCheckBoxes[oCheckBoxes.Count - 1].CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
         oCheckBoxes[oCheckBoxes.Count - 1].CheckState = oCheckState;
         oCheckBoxes[oCheckBoxes.Count - 1].CheckedChanged += new System.EventHandler(chkPicture_CheckedChanged);
         pnlPictures.Controls.AddRange(new System.Windows.Forms.Control[] {
