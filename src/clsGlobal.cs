@@ -780,7 +780,7 @@ public static class clsGlobal
 		//
 		//	Write LastUpdateCheckDate into registry
 		//
-		gsLastUpdateCheckDate = DateTime.Now.ToString("dd-MMM-yyyy hh:mm:ss");
+		gsLastUpdateCheckDate = DateTime.Now.ToString("dd-MMM-yyyy HH:mm:ss");
 		writeToRegistry(gsLastUpdateCheckDateText, gsLastUpdateCheckDate, RegistryValueKind.String, true);
 	}
 

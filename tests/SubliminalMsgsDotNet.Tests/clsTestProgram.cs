@@ -70,6 +70,9 @@ public static class clsTestProgram
         clsGlobal.gsLanguagePath = Path.Combine(gsFolder, "Languages");
         clsGlobal.gsCategoryPath = Path.Combine(gsFolder, "Categories");
         clsGlobal.gsPicturePath = Path.Combine(gsFolder, "Pictures");
+        // The update server setting of the program's App.config, which the test host does not read
+        System.Configuration.SettingsBase oSettings = (System.Configuration.SettingsBase)typeof(frmMain).Assembly.GetType("SubliminalMsgsDotNet.Properties.Settings").GetProperty("Default").GetValue(null);
+        oSettings["UpdateServerURL"] = "127.0.0.1:8731";
 
         frmMain oMain = new frmMain();
         oMain.Show();
