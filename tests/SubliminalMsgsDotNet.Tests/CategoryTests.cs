@@ -104,4 +104,24 @@ public class CategoryTests
             oMain.Close();
         });
     }
+
+    [Fact]
+    public void NamesThatMakeTheSameFileNameGetNumberedFiles()
+    {
+        clsTestProgram.NewFolder();
+        clsTestProgram.Run(() =>
+        {
+            frmMain oMain = clsTestProgram.Start();
+            whenAddEdit("A/B");
+            click(oMain, "cmdAddCategory");
+            whenAddEdit("A_B");
+            click(oMain, "cmdAddCategory");
+            oMain.Close();
+
+            oMain = clsTestProgram.Start();
+            Assert.Equal(new object[] { "A/B", "A_B" }, clsTestProgram.Get<CheckedListBox>(oMain, "lstCategories").Items.Cast<object>().OrderBy(o => o.ToString()));
+            oMain.Close();
+        });
+        Assert.Equal(new[] { "A_B.xml", "A_B1.xml" }, Directory.GetFiles(Path.Combine(clsTestProgram.gsFolder, "Categories")).Select(Path.GetFileName).OrderBy(s => s).ToArray());
+    }
 }

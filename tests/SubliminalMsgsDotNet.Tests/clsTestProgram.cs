@@ -132,3 +132,54 @@ public static class clsTestProgram
         return oObject.GetType().GetMethod(sName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(oObject, oArgs);
     }
 }
+
+// Test data in the program's own file formats
+public static class clsTestData
+{
+    // A category file; each subcategory given as "Name:message,message", all in one state
+    public static void SaveCategory(string sName, CheckState oState, params string[] sSubcategories)
+    {
+        clsCategory oCategory = new clsCategory { CategoryName = sName, Checked = oState, Subcategories = new List<clsSubcategory>() };
+        foreach (string sSubcategory in sSubcategories)
+        {
+            string[] sParts = sSubcategory.Split(':');
+            oCategory.Subcategories.Add(new clsSubcategory
+            {
+                SubcategoryName = sParts[0],
+                Checked = oState,
+                Messages = sParts[1].Split(',').Select(s => new clsMessage { Message = s, Checked = oState }).ToList(),
+            });
+        }
+        clsGlobal.SaveCategory(Path.Combine(clsTestProgram.gsFolder, "Categories", sName + ".xml"), oCategory);
+    }
+
+    public static clsCategory LoadCategory(string sName)
+    {
+        return clsGlobal.LoadCategory(Path.Combine(clsTestProgram.gsFolder, "Categories", sName + ".xml"), "", null);
+    }
+
+    // A plain PNG file of that size
+    public static string SavePng(string sName, int nWidth, int nHeight)
+    {
+        string sPath = Path.Combine(clsTestProgram.gsFolder, sName);
+        using (System.Drawing.Bitmap oBitmap = new System.Drawing.Bitmap(nWidth, nHeight))
+        {
+            using (System.Drawing.Graphics oGraphics = System.Drawing.Graphics.FromImage(oBitmap)) oGraphics.Clear(System.Drawing.Color.Red);
+            oBitmap.Save(sPath, System.Drawing.Imaging.ImageFormat.Png);
+        }
+        return sPath;
+    }
+
+    // A picture file as Add Picture saves it
+    public static void SavePicture(string sName, int nWidth, int nHeight, CheckState oState)
+    {
+        clsGlobal.SavePicture(Path.Combine(clsTestProgram.gsFolder, "Pictures", sName + ".xml"), new clsPicture { Picture = File.ReadAllBytes(SavePng(sName + ".png", nWidth, nHeight)), FileExtension = ".png", Checked = oState });
+    }
+
+    // An installed font: Verdana, the program's default, is not on every machine
+    public static void ChooseInstalledFont(frmMain oMain)
+    {
+        ComboBox cboFont = clsTestProgram.Get<ComboBox>(oMain, "cboFont");
+        cboFont.SelectedIndex = Math.Max(0, cboFont.Items.IndexOf("DejaVu Sans"));
+    }
+}
