@@ -1215,7 +1215,9 @@ public partial class frmMain : Form
 
     private void restoreMinimizeApp()
     {
-        if (WindowState == FormWindowState.Minimized)
+        // A hidden window counts as minimized: under Mono the window state stays Normal when the
+        // window is hidden right after it is set to Minimized
+        if (WindowState == FormWindowState.Minimized || !this.Visible)
         {
             // bAllowVisible must be set before Show, or SetVisibleCore would turn the call back
             // into a hide.
@@ -1248,7 +1250,8 @@ public partial class frmMain : Form
             }
             else
             {
-                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(clsGlobal.gsRegKeyRun.Replace(@"HKEY_CURRENT_USER\", ""), true))
+                // Without the trailing backslash, so that Mono opens the same key that SetValue wrote to
+                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(clsGlobal.gsRegKeyRun.Replace(@"HKEY_CURRENT_USER\", "").TrimEnd('\\'), true))
                 {
                     if (key != null) key.DeleteValue(clsGlobal.gsAppName);
                 }

@@ -117,6 +117,16 @@ public static class clsTestProgram
         return (string)oBox.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(oBox);
     }
 
+    // Lets the window system's answers (minimize, restore) come in
+    public static void Pump()
+    {
+        for (int i = 0; i < 10; i++)
+        {
+            Application.DoEvents();
+            Thread.Sleep(30);
+        }
+    }
+
     public static void Click(Button oButton)
     {
         oButton.PerformClick();
