@@ -1,0 +1,81 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+public class LanguageTests
+{
+    private static T get<T>(frmMain oMain, string sName)
+    {
+        return clsTestProgram.Get<T>(oMain, sName);
+    }
+
+    private static TextBox box(Form oEditor, string sName)
+    {
+        return (TextBox)oEditor.Controls.Find(sName, true).Single();
+    }
+
+    [Fact]
+    public void EditorSavesTheCurrentAndANewLanguageWhichCanBeChosenAndDeleted()
+    {
+        clsTestProgram.NewFolder();
+        List<string> sTexts = new List<string>();
+        clsTestProgram.Run(() =>
+        {
+            frmMain oMain = clsTestProgram.Start();
+            get<TabControl>(oMain, "tcTabs").SelectedIndex = 2;
+            Button cmdStart = get<Button>(oMain, "cmdStart");
+            ComboBox cboLanguage = get<ComboBox>(oMain, "cboLanguage");
+
+            // The current language, edited and saved
+            clsTestProgram.When("frmLanguageEditor", oEditor =>
+            {
+                box(oEditor, "txtCurrentStartButtonText").Text = "Go";
+                clsTestProgram.Click(clsTestProgram.Get<Button>(oEditor, "cmdSave"));
+            });
+            clsTestProgram.Click(get<Button>(oMain, "cmdLanguageEditor"));
+            Assert.Equal("Go", cmdStart.Text);
+
+            // A new language: refused while a box is empty, then saved and chosen
+            clsTestProgram.When("frmLanguageEditor", oEditor =>
+            {
+                clsTestProgram.Click(clsTestProgram.Get<Button>(oEditor, "cmdAddNewLanguage"));
+                clsTestProgram.Click(clsTestProgram.Get<Button>(oEditor, "cmdSave"));
+            });
+            clsTestProgram.WhenMessageBox("OK", sTexts);
+            clsTestProgram.When("frmLanguageEditor", oEditor =>
+            {
+                foreach (TextBox oNew in oEditor.Controls.Find("pnlNewLanguage", true)[0].Controls.OfType<TextBox>())
+                {
+                    oNew.Text = box(oEditor, oNew.Name.Replace("txtNew", "txtCurrent")).Text + " (P)";
+                }
+                box(oEditor, "txtNewLanguageName").Text = "Pirate";
+                box(oEditor, "txtNewStartButtonText").Text = "Sail";
+                clsTestProgram.Click(clsTestProgram.Get<Button>(oEditor, "cmdSave"));
+            });
+            clsTestProgram.Click(get<Button>(oMain, "cmdLanguageEditor"));
+            Assert.True(File.Exists(Path.Combine(clsTestProgram.gsFolder, "Languages", "Pirate.xml")));
+            Assert.Equal("Pirate", clsGlobal.goCurrentLanguage.LanguageName);
+            Assert.Equal("Sail", cmdStart.Text);
+
+            // Choosing a language changes the texts at once
+            cboLanguage.SelectedValue = "English";
+            Assert.Equal("Go", cmdStart.Text);
+            Assert.Equal("Options", get<TabPage>(oMain, "tpOptions").Text);
+            cboLanguage.SelectedValue = "Pirate";
+            Assert.Equal("Options (P)", get<TabPage>(oMain, "tpOptions").Text);
+
+            // Deleting removes the chosen language; the last one is kept
+            clsTestProgram.WhenMessageBox("Yes");
+            clsTestProgram.Click(get<Button>(oMain, "cmdDeleteLanguage"));
+            Assert.False(File.Exists(Path.Combine(clsTestProgram.gsFolder, "Languages", "Pirate.xml")));
+            Assert.Equal("English", clsGlobal.goCurrentLanguage.LanguageName);
+            clsTestProgram.WhenMessageBox("OK", sTexts);
+            clsTestProgram.Click(get<Button>(oMain, "cmdDeleteLanguage"));
+            Assert.True(File.Exists(Path.Combine(clsTestProgram.gsFolder, "Languages", "English.xml")));
+            oMain.Close();
+        });
+        Assert.Equal(new[] { "Please fill in every box.", "The last language cannot be deleted." }, sTexts);
+    }
+}
