@@ -35,6 +35,8 @@ public static class clsTestProgram
             finally
             {
                 foreach (Form oForm in Application.OpenForms.Cast<Form>().Reverse().ToList()) oForm.Dispose();
+                // The options of a test are not left for the next one, nor for the program
+                Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\SubliminalMsgsDotNet", false);
             }
         });
         oThread.IsBackground = true;
