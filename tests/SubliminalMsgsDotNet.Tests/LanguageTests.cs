@@ -3,14 +3,10 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static clsTestProgram;
 
 public class LanguageTests
 {
-    private static T get<T>(frmMain oMain, string sName)
-    {
-        return clsTestProgram.Get<T>(oMain, sName);
-    }
-
     private static TextBox box(Form oEditor, string sName)
     {
         return (TextBox)oEditor.Controls.Find(sName, true).Single();
@@ -24,9 +20,9 @@ public class LanguageTests
         clsTestProgram.Run(() =>
         {
             frmMain oMain = clsTestProgram.Start();
-            get<TabControl>(oMain, "tcTabs").SelectedIndex = 2;
-            Button cmdStart = get<Button>(oMain, "cmdStart");
-            ComboBox cboLanguage = get<ComboBox>(oMain, "cboLanguage");
+            Get<TabControl>(oMain, "tcTabs").SelectedIndex = 2;
+            Button cmdStart = Get<Button>(oMain, "cmdStart");
+            ComboBox cboLanguage = Get<ComboBox>(oMain, "cboLanguage");
 
             // The current language, edited and saved
             clsTestProgram.When("frmLanguageEditor", oEditor =>
@@ -34,7 +30,7 @@ public class LanguageTests
                 box(oEditor, "txtCurrentStartButtonText").Text = "Go";
                 clsTestProgram.Click(clsTestProgram.Get<Button>(oEditor, "cmdSave"));
             });
-            clsTestProgram.Click(get<Button>(oMain, "cmdLanguageEditor"));
+            clsTestProgram.Click(Get<Button>(oMain, "cmdLanguageEditor"));
             Assert.Equal("Go", cmdStart.Text);
 
             // A new language: refused while a box is empty, then saved and chosen
@@ -54,7 +50,7 @@ public class LanguageTests
                 box(oEditor, "txtNewStartButtonText").Text = "Sail";
                 clsTestProgram.Click(clsTestProgram.Get<Button>(oEditor, "cmdSave"));
             });
-            clsTestProgram.Click(get<Button>(oMain, "cmdLanguageEditor"));
+            clsTestProgram.Click(Get<Button>(oMain, "cmdLanguageEditor"));
             Assert.True(File.Exists(Path.Combine(clsTestProgram.gsFolder, "Languages", "Pirate.xml")));
             Assert.Equal("Pirate", clsGlobal.goCurrentLanguage.LanguageName);
             Assert.Equal("Sail", cmdStart.Text);
@@ -62,17 +58,17 @@ public class LanguageTests
             // Choosing a language changes the texts at once
             cboLanguage.SelectedValue = "English";
             Assert.Equal("Go", cmdStart.Text);
-            Assert.Equal("Options", get<TabPage>(oMain, "tpOptions").Text);
+            Assert.Equal("Options", Get<TabPage>(oMain, "tpOptions").Text);
             cboLanguage.SelectedValue = "Pirate";
-            Assert.Equal("Options (P)", get<TabPage>(oMain, "tpOptions").Text);
+            Assert.Equal("Options (P)", Get<TabPage>(oMain, "tpOptions").Text);
 
             // Deleting removes the chosen language; the last one is kept
             clsTestProgram.WhenMessageBox("Yes");
-            clsTestProgram.Click(get<Button>(oMain, "cmdDeleteLanguage"));
+            clsTestProgram.Click(Get<Button>(oMain, "cmdDeleteLanguage"));
             Assert.False(File.Exists(Path.Combine(clsTestProgram.gsFolder, "Languages", "Pirate.xml")));
             Assert.Equal("English", clsGlobal.goCurrentLanguage.LanguageName);
             clsTestProgram.WhenMessageBox("OK", sTexts);
-            clsTestProgram.Click(get<Button>(oMain, "cmdDeleteLanguage"));
+            clsTestProgram.Click(Get<Button>(oMain, "cmdDeleteLanguage"));
             Assert.True(File.Exists(Path.Combine(clsTestProgram.gsFolder, "Languages", "English.xml")));
             oMain.Close();
         });

@@ -5,19 +5,15 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static clsTestProgram;
 
 public class StartStopTests
 {
-    private static T get<T>(frmMain oMain, string sName)
-    {
-        return clsTestProgram.Get<T>(oMain, sName);
-    }
-
     // The next message, as the frequency timer shows it
     private static frmMsg tick(frmMain oMain)
     {
         clsTestProgram.Call(oMain, "tmrMessageFrequency_Tick", null, EventArgs.Empty);
-        return get<frmMsg>(oMain, "oMsgForm");
+        return Get<frmMsg>(oMain, "oMsgForm");
     }
 
     [Fact]
@@ -30,8 +26,8 @@ public class StartStopTests
         {
             frmMain oMain = clsTestProgram.Start();
             clsTestProgram.WhenMessageBox("OK", sTexts);
-            clsTestProgram.Click(get<Button>(oMain, "cmdStart"));
-            Assert.False(get<Timer>(oMain, "tmrMessageFrequency").Enabled);
+            clsTestProgram.Click(Get<Button>(oMain, "cmdStart"));
+            Assert.False(Get<Timer>(oMain, "tmrMessageFrequency").Enabled);
             oMain.Close();
         });
         Assert.Equal(new[] { "Please tick at least one message or picture first." }, sTexts);
@@ -48,11 +44,11 @@ public class StartStopTests
         {
             frmMain oMain = clsTestProgram.Start();
             clsTestData.ChooseInstalledFont(oMain);
-            get<ComboBox>(oMain, "cboMessageLocation").SelectedIndex = 2;
-            get<NumericUpDown>(oMain, "txtMessageFrequency").Value = 3;
-            clsTestProgram.Click(get<Button>(oMain, "cmdStart"));
+            Get<ComboBox>(oMain, "cboMessageLocation").SelectedIndex = 2;
+            Get<NumericUpDown>(oMain, "txtMessageFrequency").Value = 3;
+            clsTestProgram.Click(Get<Button>(oMain, "cmdStart"));
 
-            Timer tmrMessageFrequency = get<Timer>(oMain, "tmrMessageFrequency");
+            Timer tmrMessageFrequency = Get<Timer>(oMain, "tmrMessageFrequency");
             Assert.True(tmrMessageFrequency.Enabled);
             Assert.Equal(3000, tmrMessageFrequency.Interval);
 
@@ -70,10 +66,10 @@ public class StartStopTests
             Assert.NotEqual(oSizes[1], oSizes[2]);
             Assert.Equal(oSizes[0], oSizes[3]);
 
-            get<ToolStripMenuItem>(oMain, "mnuStartStop").PerformClick();
+            Get<ToolStripMenuItem>(oMain, "mnuStartStop").PerformClick();
             Assert.False(tmrMessageFrequency.Enabled);
-            Assert.True(get<frmMsg>(oMain, "oMsgForm").IsDisposed);
-            Assert.Equal("Start", get<Button>(oMain, "cmdStart").Text);
+            Assert.True(Get<frmMsg>(oMain, "oMsgForm").IsDisposed);
+            Assert.Equal("Start", Get<Button>(oMain, "cmdStart").Text);
             oMain.Close();
         });
     }
@@ -86,8 +82,8 @@ public class StartStopTests
         clsTestProgram.Run(() =>
         {
             frmMain oMain = clsTestProgram.Start();
-            ToolStripMenuItem mnuRestoreMinimize = get<ToolStripMenuItem>(oMain, "mnuRestoreMinimize");
-            ToolStripMenuItem mnuStartStop = get<ToolStripMenuItem>(oMain, "mnuStartStop");
+            ToolStripMenuItem mnuRestoreMinimize = Get<ToolStripMenuItem>(oMain, "mnuRestoreMinimize");
+            ToolStripMenuItem mnuStartStop = Get<ToolStripMenuItem>(oMain, "mnuStartStop");
 
             // Twice, as the second minimize starts from a restored window
             for (int i = 0; i < 2; i++)
@@ -103,10 +99,10 @@ public class StartStopTests
 
             mnuStartStop.PerformClick();
             Assert.Equal("Stop", mnuStartStop.Text);
-            Assert.True(get<Timer>(oMain, "tmrMessageFrequency").Enabled);
+            Assert.True(Get<Timer>(oMain, "tmrMessageFrequency").Enabled);
             mnuStartStop.PerformClick();
             Assert.Equal("Start", mnuStartStop.Text);
-            Assert.False(get<Timer>(oMain, "tmrMessageFrequency").Enabled);
+            Assert.False(Get<Timer>(oMain, "tmrMessageFrequency").Enabled);
             oMain.Close();
         });
     }
@@ -119,13 +115,13 @@ public class StartStopTests
         clsTestProgram.Run(() =>
         {
             frmMain oMain = clsTestProgram.Start();
-            get<CheckBox>(oMain, "chkShowMessagesImmediately").Checked = true;
+            Get<CheckBox>(oMain, "chkShowMessagesImmediately").Checked = true;
             oMain.Close();
 
             oMain = clsTestProgram.Start();
             Assert.False(oMain.Visible);
-            Assert.True(get<Timer>(oMain, "tmrMessageFrequency").Enabled);
-            Assert.Equal("Stop", get<ToolStripMenuItem>(oMain, "mnuStartStop").Text);
+            Assert.True(Get<Timer>(oMain, "tmrMessageFrequency").Enabled);
+            Assert.Equal("Stop", Get<ToolStripMenuItem>(oMain, "mnuStartStop").Text);
             oMain.Close();
         });
     }
@@ -138,15 +134,15 @@ public class StartStopTests
         clsTestProgram.Run(() =>
         {
             frmMain oMain = clsTestProgram.Start();
-            List<string> oTempFiles = get<List<string>>(oMain, "oTempFiles");
+            List<string> oTempFiles = Get<List<string>>(oMain, "oTempFiles");
             Assert.True(File.Exists(oTempFiles.Single()));
-            clsTestProgram.Click(get<Button>(oMain, "cmdStart"));
+            clsTestProgram.Click(Get<Button>(oMain, "cmdStart"));
             frmMsg oMsg = tick(oMain);
 
             oMain.Close();
             Assert.False(File.Exists(oTempFiles.Single()));
             Assert.True(oMsg.IsDisposed);
-            Assert.False(get<Timer>(oMain, "tmrMessageFrequency").Enabled);
+            Assert.False(Get<Timer>(oMain, "tmrMessageFrequency").Enabled);
         });
     }
 }
