@@ -345,7 +345,8 @@ public static class clsGlobal
 				}
 
 				oUnmanged = new Bitmap(oManaged.Width, oManaged.Height);
-				// The copy keeps the picture's resolution: libgdiplus gives a new bitmap none, which RemoveImageTransparancy cannot copy
+				// The copy keeps the picture's resolution: libgdiplus gives a new bitmap none, which
+				// RemoveImageTransparancy cannot copy
 				oUnmanged.SetResolution(oManaged.HorizontalResolution, oManaged.VerticalResolution);
 
 				using (Graphics oGraphics = Graphics.FromImage(oUnmanged)) {
