@@ -51,10 +51,8 @@ public class UpdateTests
         // A copy of the program, with an old text file beside it
         string sApp = Path.Combine(Path.GetTempPath(), "SubliminalMsgsTests", Guid.NewGuid().ToString("N"));
         string sServed = sApp + "-served";
-        Directory.CreateDirectory(Path.Combine(sApp, "Languages"));
         Directory.CreateDirectory(Path.Combine(sServed, "Languages"));
-        foreach (string sFile in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory)) File.Copy(sFile, Path.Combine(sApp, Path.GetFileName(sFile)));
-        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Languages", "English.xml"), Path.Combine(sApp, "Languages", "English.xml"));
+        clsGlobal.copyFilesRecursively(new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory), Directory.CreateDirectory(sApp));
         File.WriteAllText(Path.Combine(sApp, "notes.txt"), "old");
 
         File.WriteAllText(Path.Combine(sServed, "notes.txt"), "new");

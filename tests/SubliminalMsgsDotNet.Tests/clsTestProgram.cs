@@ -51,11 +51,7 @@ public static class clsTestProgram
     public static void NewFolder()
     {
         gsFolder = Path.Combine(Path.GetTempPath(), "SubliminalMsgsTests", Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(Path.Combine(gsFolder, "Languages"));
-        foreach (string sFile in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Languages")))
-        {
-            File.Copy(sFile, Path.Combine(gsFolder, "Languages", Path.GetFileName(sFile)));
-        }
+        clsGlobal.copyFilesRecursively(new DirectoryInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Languages")), Directory.CreateDirectory(Path.Combine(gsFolder, "Languages")));
         Directory.CreateDirectory(Path.Combine(gsFolder, "Categories"));
         Directory.CreateDirectory(Path.Combine(gsFolder, "Pictures"));
         Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\SubliminalMsgsDotNet", false);
