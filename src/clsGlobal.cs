@@ -547,7 +547,9 @@ public static class clsGlobal
 				//	To prevent a 403 error, we need to tell the server who we are
 				//
 				wClient.Headers.Add("user-agent", gsAppName + "/" + gsVersion.Replace("v", ""));
-				oXML.Load(XmlReader.Create(wClient.OpenRead("http://" + SubliminalMsgsDotNet.Properties.Settings.Default.UpdateServerURL + "/download.php?t=0")));
+				using (Stream oStream = wClient.OpenRead("http://" + SubliminalMsgsDotNet.Properties.Settings.Default.UpdateServerURL + "/download.php?t=0")) {
+					oXML.Load(XmlReader.Create(oStream));
+				}
 			}
 		} catch (Exception ex) {
 			//

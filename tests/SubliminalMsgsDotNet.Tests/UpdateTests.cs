@@ -89,8 +89,12 @@ public class UpdateTests
             Process oServer = startServer("1.0.0", clsTestProgram.gsFolder);
             try
             {
-                clsTestProgram.WhenMessageBox("OK", sTexts);
-                mnuUpdateCheck.PerformClick();
+                // Each check lets go of its connection, so the third is not kept waiting
+                for (int i = 0; i < 3; i++)
+                {
+                    clsTestProgram.WhenMessageBox("OK", sTexts);
+                    mnuUpdateCheck.PerformClick();
+                }
             }
             finally
             {
@@ -103,9 +107,9 @@ public class UpdateTests
             oMain.Close();
         });
 
-        Assert.Equal("No new updates found.", sTexts[0]);
-        Assert.Equal(2, sTexts.Count);
-        Assert.NotEqual(sTexts[0], sTexts[1]);
+        Assert.Equal(new[] { "No new updates found.", "No new updates found.", "No new updates found." }, sTexts.GetRange(0, 3));
+        Assert.Equal(4, sTexts.Count);
+        Assert.NotEqual(sTexts[0], sTexts[3]);
     }
 
     [Fact]
