@@ -54,7 +54,7 @@ public class CategoryTests
             oMain.Close();
 
             // The category keeps its first file name and is listed again after a restart
-            clsCategory oSaved = clsGlobal.LoadCategory(Path.Combine(clsTestProgram.gsFolder, "Categories", "Work.xml"), "", null);
+            clsCategory oSaved = clsTestData.LoadCategory("Work");
             Assert.Equal("Home", oSaved.CategoryName);
             Assert.Equal("Be kind", oSaved.Subcategories.Single(s => s.SubcategoryName == "Weekly").Messages.Single().Message);
 
