@@ -547,7 +547,7 @@ public static class clsGlobal
 				//	To prevent a 403 error, we need to tell the server who we are
 				//
 				wClient.Headers.Add("user-agent", gsAppName + "/" + gsVersion.Replace("v", ""));
-				using (Stream oStream = wClient.OpenRead("http://" + SubliminalMsgsDotNet.Properties.Settings.Default.UpdateServerURL + "/download.php?t=0")) {
+				using (Stream oStream = wClient.OpenRead("https://" + SubliminalMsgsDotNet.Properties.Settings.Default.UpdateServerURL + "/download.php?t=0")) {
 					oXML.Load(XmlReader.Create(oStream));
 				}
 			}
@@ -578,6 +578,7 @@ public static class clsGlobal
 					//	Lets download the update and patch the system     
 					//
 					MemoryStream oMS = null;
+					ZipArchive oUPD = null;
 
 					using (WebClient wClient = new WebClient()) {
 						//
@@ -588,7 +589,8 @@ public static class clsGlobal
 							//	To prevent a 403 error, we need to tell the server who we are
 							//
 							wClient.Headers.Add("user-agent", gsAppName + "/" + gsVersion.Replace("v", ""));
-							oMS = new MemoryStream(wClient.DownloadData("http://" + SubliminalMsgsDotNet.Properties.Settings.Default.UpdateServerURL + "/download.php?t=2"));
+							oMS = new MemoryStream(wClient.DownloadData("https://" + SubliminalMsgsDotNet.Properties.Settings.Default.UpdateServerURL + "/download.php?t=2"));
+							oUPD = new ZipArchive(oMS);
 						} catch {
 							bUpdateError = true;
 						}
@@ -598,7 +600,7 @@ public static class clsGlobal
 					//	Proceed if no errors occured
 					//
 					if (!bUpdateError) {
-						using (ZipArchive oUPD = new ZipArchive(oMS)) {
+						using (oUPD) {
 							//
 							//	Take care of the users appdata path
 							//
@@ -816,7 +818,14 @@ public static class clsGlobal
 	{
 		string sCurrentUserName = (from x in new ManagementObjectSearcher(new ManagementScope(@"\\localhost", new ConnectionOptions()),
 							  new ObjectQuery("select * from Win32_ComputerSystem")).Get().Cast<ManagementObject>()
-										   select x).FirstOrDefault()["UserName"].ToString();
+										   select x).FirstOrDefault()["UserName"]?.ToString();
+
+		//
+		//	No console user (a remote desktop session, say): this user's own AppData is the one to update
+		//
+		if (sCurrentUserName == null) {
+			return Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.DoNotVerify);
+		}
 
 		string sSID = (from x in new ManagementObjectSearcher("SELECT * FROM Win32_UserAccount WHERE Name = '" + sCurrentUserName.Substring(sCurrentUserName.LastIndexOf(@"\") + 1).Replace("'", @"\'") + "'").Get().Cast<ManagementObject>()
 					   select x).FirstOrDefault()["SID"].ToString();

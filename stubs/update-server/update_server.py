@@ -1,12 +1,15 @@
 #!/usr/bin/env python3
 """Stand-in for the program's update server (Settings.UpdateServerURL), for trying and testing the
-update check on this machine. Not the real server: it listens on 127.0.0.1 and answers
+update check on this machine. Not the real server: it listens on 127.0.0.1, over HTTPS with a
+self-signed certificate for 127.0.0.1 (made with openssl beside this script on the first start, and
+added to this user's Mono trust store with cert-sync), and answers
   GET /download.php?t=0  with <Application><Version>..</Version><ChangeLog>..</ChangeLog></Application>
   GET /download.php?t=2  with a zip packed from FOLDER: its files at the zip's root, and its
-                         Languages/ folder as the Languages/ entry with the files in it
+                         Languages/ folder as the Languages/ entry with the files in it; or, where
+                         FOLDER is a file, with that file as it is
 Usage: update_server.py --port 8731 --version 1.0.1 --changelog "Fixes" FOLDER
 """
-import argparse, http.server, io, os, urllib.parse, zipfile
+import argparse, http.server, io, os, ssl, subprocess, urllib.parse, zipfile
 from xml.sax.saxutils import escape
 
 
@@ -24,6 +27,18 @@ def build_zip(folder):
             for name in sorted(os.listdir(languages)):
                 archive.write(os.path.join(languages, name), "Languages/" + name)
     return data.getvalue()
+
+
+def certificate():
+    # Each certificate gets a subject of its own: cert-sync mixes up two certificates of one subject
+    base = os.path.join(os.path.dirname(os.path.abspath(__file__)), "localhost")
+    if not os.path.exists(base + ".crt"):
+        subprocess.run(["openssl", "req", "-x509", "-newkey", "rsa:2048", "-nodes", "-days", "3650",
+                        "-subj", "/CN=127.0.0.1/O=stand-in " + os.urandom(4).hex(),
+                        "-addext", "subjectAltName=IP:127.0.0.1", "-keyout", base + ".key",
+                        "-out", base + ".crt"], check=True, capture_output=True)
+    subprocess.run(["cert-sync", "--user", base + ".crt"], check=True, capture_output=True)
+    return base + ".crt", base + ".key"
 
 
 def main():
@@ -45,6 +60,10 @@ def main():
                 body = ("<Application><Version>%s</Version><ChangeLog>%s</ChangeLog></Application>"
                         % (escape(args.version), escape(args.changelog))).encode("utf-8")
                 content_type = "text/xml; charset=utf-8"
+            elif os.path.isfile(args.folder):
+                with open(args.folder, "rb") as served:
+                    body = served.read()
+                content_type = "application/zip"
             else:
                 body = build_zip(args.folder)
                 content_type = "application/zip"
@@ -55,6 +74,9 @@ def main():
             self.wfile.write(body)
 
     server = http.server.ThreadingHTTPServer(("127.0.0.1", args.port), Handler)
+    context = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
+    context.load_cert_chain(*certificate())
+    server.socket = context.wrap_socket(server.socket, server_side=True)
     print("update server stand-in on 127.0.0.1:%d, version %s" % (args.port, args.version), flush=True)
     server.serve_forever()
 

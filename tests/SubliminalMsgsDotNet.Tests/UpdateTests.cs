@@ -101,6 +101,21 @@ public class UpdateTests
                 stopServer(oServer);
             }
 
+            // An update that is not a zip archive fails, and is not left running
+            string sErrorPage = Path.Combine(clsTestProgram.gsFolder, "error.html");
+            File.WriteAllText(sErrorPage, "<html>Not found</html>");
+            oServer = startServer("1.0.1", sErrorPage);
+            try
+            {
+                clsTestProgram.WhenMessageBox("Yes");
+                clsTestProgram.WhenMessageBox("No", sTexts);
+                mnuUpdateCheck.PerformClick();
+            }
+            finally
+            {
+                stopServer(oServer);
+            }
+
             clsTestProgram.WhenMessageBox("OK", sTexts);
             mnuUpdateCheck.PerformClick();
             Assert.False(clsGlobal.gbCheckingUpdate);
@@ -108,8 +123,9 @@ public class UpdateTests
         });
 
         Assert.Equal(new[] { "No new updates found.", "No new updates found.", "No new updates found." }, sTexts.GetRange(0, 3));
-        Assert.Equal(4, sTexts.Count);
-        Assert.NotEqual(sTexts[0], sTexts[3]);
+        Assert.StartsWith("Update failed.", sTexts[3]);
+        Assert.Equal(5, sTexts.Count);
+        Assert.NotEqual(sTexts[0], sTexts[4]);
     }
 
     [Fact]
