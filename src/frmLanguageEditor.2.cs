@@ -359,14 +359,17 @@ public partial class frmLanguageEditor : Form
                     } while (File.Exists(Path.Combine(clsGlobal.gsLanguagePath, sFilename + ".xml")));
                 }
                 clsGlobal.SaveLanguage(Path.Combine(clsGlobal.gsLanguagePath, sFilename + ".xml"), oNewLanguage);
-                // Language changes are blocked while the list is refilled and reset, so those
-                // steps do not apply a language. The new one is then selected by name once changes
-                // are allowed again.
-                oCallingForm.bAllowChangeLanguage = false;
-                oCallingForm.populateLanguages();
-                oCallingForm.resetLanguageValue();
-                oCallingForm.bAllowChangeLanguage = true;
-                oCallingForm.setLanguage(oNewLanguage.LanguageName);
+                // With a calling form, language changes are blocked while its list is refilled and
+                // reset, so those steps do not apply a language. The new one is then selected by
+                // name once changes are allowed again.
+                if (oCallingForm != null)
+                {
+                    oCallingForm.bAllowChangeLanguage = false;
+                    oCallingForm.populateLanguages();
+                    oCallingForm.resetLanguageValue();
+                    oCallingForm.bAllowChangeLanguage = true;
+                    oCallingForm.setLanguage(oNewLanguage.LanguageName);
+                }
                 Close();
             }
         }

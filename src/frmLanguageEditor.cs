@@ -293,6 +293,7 @@ public partial class frmLanguageEditor : Form
         // Only the horizontal DPI is read, because the value feeds box widths alone. On a screen
         // whose vertical DPI differed, heights would not follow it.
         fDPI = oGraphics.DpiX;
+        oGraphics.Dispose();
         // The margin depends on an exact float match, so only a reading of exactly 120 DPI gets
         // the wider 36-pixel margin. Every other DPI, higher or lower, falls back to 26. For
         // example, a name box 200 pixels wide at 120 DPI gives 236, while at 96 or 144 DPI it

@@ -70,6 +70,14 @@ public class LanguageTests
             clsTestProgram.WhenMessageBox("OK", sTexts);
             clsTestProgram.Click(Get<Button>(oMain, "cmdDeleteLanguage"));
             Assert.True(File.Exists(Path.Combine(clsTestProgram.gsFolder, "Languages", "English.xml")));
+
+            // Opened without a calling form, the editor saves a new language and closes
+            frmLanguageEditor oAlone = new frmLanguageEditor();
+            oAlone.Show();
+            foreach (TextBox oNew in oAlone.Controls.Find("pnlNewLanguage", true)[0].Controls.OfType<TextBox>()) oNew.Text = "Parrot";
+            clsTestProgram.Click(clsTestProgram.Get<Button>(oAlone, "cmdSave"));
+            Assert.True(File.Exists(Path.Combine(clsTestProgram.gsFolder, "Languages", "Parrot.xml")));
+            Assert.True(oAlone.IsDisposed);
             oMain.Close();
         });
         Assert.Equal(new[] { "Please fill in every box.", "The last language cannot be deleted." }, sTexts);
