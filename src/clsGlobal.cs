@@ -405,7 +405,7 @@ public static class clsGlobal
 			MemoryStream ms = new MemoryStream();
 			oBitmap.Save(ms, oImageFormat);
 
-			return ms.GetBuffer();
+			return ms.ToArray();
 		} else {
 			return null;
 		}

@@ -2169,6 +2169,9 @@ public partial class frmMain : Form
             catch (Exception ex)
             {
                 MessageBoxEx.Show(clsGlobal.goCurrentLanguage.ErrorDeletePictureText + ": " + ex.Message, clsGlobal.gsAppName, MessageBoxButtons.OK, MessageBoxIcon.Warning, clsGlobal.goCurrentLanguage);
+                // The picture stays, as its file does
+                ResetPicturebox(oPictureBox);
+                return;
             }
 
             //Remove the delete button

@@ -75,7 +75,7 @@ public class frmMsg : Form
 
 	private void frmMsg_Load(object sender, EventArgs e)
 	{
-		SetWindowLong(this.Handle, (int)GWL.ExStyle, (int)(WS_EX.Layered | WS_EX.Transparent));
+		SetWindowLong(this.Handle, (int)GWL.ExStyle, CreateParams.ExStyle | (int)(WS_EX.Layered | WS_EX.Transparent));
 	}
 
 	public void SetupForm(System.Drawing.Bitmap oBitmap, byte nOpacity)
