@@ -73,9 +73,10 @@ def main():
             self.end_headers()
             self.wfile.write(body)
 
-    server = http.server.ThreadingHTTPServer(("127.0.0.1", args.port), Handler)
+    # The certificate is trusted before the port opens
     context = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
     context.load_cert_chain(*certificate())
+    server = http.server.ThreadingHTTPServer(("127.0.0.1", args.port), Handler)
     server.socket = context.wrap_socket(server.socket, server_side=True)
     print("update server stand-in on 127.0.0.1:%d, version %s" % (args.port, args.version), flush=True)
     server.serve_forever()
