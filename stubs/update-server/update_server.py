@@ -9,7 +9,7 @@ added to this user's Mono trust store with cert-sync), and answers
                          FOLDER is a file, with that file as it is
 Usage: update_server.py --port 8731 --version 1.0.1 --changelog "Fixes" FOLDER
 """
-import argparse, http.server, io, os, ssl, subprocess, urllib.parse, zipfile
+import argparse, http.server, io, os, pathlib, ssl, subprocess, urllib.parse, zipfile
 from xml.sax.saxutils import escape
 
 
@@ -60,12 +60,9 @@ def main():
                 body = ("<Application><Version>%s</Version><ChangeLog>%s</ChangeLog></Application>"
                         % (escape(args.version), escape(args.changelog))).encode("utf-8")
                 content_type = "text/xml; charset=utf-8"
-            elif os.path.isfile(args.folder):
-                with open(args.folder, "rb") as served:
-                    body = served.read()
-                content_type = "application/zip"
             else:
-                body = build_zip(args.folder)
+                body = (pathlib.Path(args.folder).read_bytes() if os.path.isfile(args.folder)
+                        else build_zip(args.folder))
                 content_type = "application/zip"
             self.send_response(200)
             self.send_header("Content-Type", content_type)
