@@ -94,6 +94,8 @@ public static class clsGlobal
 		//	Create a new bitmap that we are going to use to draw our text
 		//
 		Bitmap oTextBitmap = new Bitmap(oTmpBitmap, new Size(iWidth == 0 ? 1 : iWidth, iHeight == 0 ? 1 : iHeight));
+		oTmpGraphics.Dispose();
+		oTmpBitmap.Dispose();
 		Graphics oTextGraphics = Graphics.FromImage(oTextBitmap);
 		//
 		//	First paint the entire background
@@ -104,7 +106,9 @@ public static class clsGlobal
 		//
 		//	Now draw the text
 		//
-		oTextGraphics.DrawString(sImageText, oFont, new SolidBrush(oForeColor), 0, 0);
+		using (SolidBrush oBrush = new SolidBrush(oForeColor)) {
+			oTextGraphics.DrawString(sImageText, oFont, oBrush, 0, 0);
+		}
 		oTextGraphics.Flush();
 
 		oTextGraphics.Dispose();
@@ -129,6 +133,7 @@ public static class clsGlobal
 
 		gfx.DrawImage(oImage, new Rectangle(0, 0, oBitmap.Width, oBitmap.Height), 0, 0, oImage.Width, oImage.Height, GraphicsUnit.Pixel, attribute);
 		gfx.Dispose();
+		attribute.Dispose();
 
 		return oBitmap;
 	}
@@ -170,7 +175,6 @@ public static class clsGlobal
 	public static void SaveCategory(string sPath, clsCategory oCategory)
 	{
 		XmlSerializer oXML = new XmlSerializer(typeof(clsCategory));
-		FileStream oStream = new FileStream(sPath, FileMode.Create);
 		MemoryStream ms = new MemoryStream();
 
 		oXML.Serialize(ms, oCategory);
@@ -179,6 +183,7 @@ public static class clsGlobal
 		StreamReader reader = new StreamReader(ms);
 		byte[] oBytes = Encoding.Unicode.GetBytes(reader.ReadToEnd());
 
+		FileStream oStream = new FileStream(sPath, FileMode.Create);
 		oStream.Write(oBytes, 0, oBytes.Length);
 		oStream.Close();
 		oStream = null;
@@ -226,7 +231,6 @@ public static class clsGlobal
 	public static void SavePicture(string sPath, clsPicture oPicture)
 	{
 		XmlSerializer oXML = new XmlSerializer(typeof(clsPicture));
-		FileStream oStream = new FileStream(sPath, FileMode.Create);
 		MemoryStream ms = new MemoryStream();
 
 		oXML.Serialize(ms, oPicture);
@@ -235,6 +239,7 @@ public static class clsGlobal
 		StreamReader reader = new StreamReader(ms);
 		byte[] oBytes = Encoding.Unicode.GetBytes(reader.ReadToEnd());
 
+		FileStream oStream = new FileStream(sPath, FileMode.Create);
 		oStream.Write(oBytes, 0, oBytes.Length);
 		oStream.Close();
 		oStream = null;
@@ -282,7 +287,6 @@ public static class clsGlobal
 	public static void SaveLanguage(string sPath, clsLanguage oLanguage)
 	{
 		XmlSerializer oXML = new XmlSerializer(typeof(clsLanguage));
-		FileStream oStream = new FileStream(sPath, FileMode.Create);
 		MemoryStream ms = new MemoryStream();
 
 		oXML.Serialize(ms, oLanguage);
@@ -291,6 +295,7 @@ public static class clsGlobal
 		StreamReader reader = new StreamReader(ms);
 		byte[] oBytes = Encoding.Unicode.GetBytes(reader.ReadToEnd());
 
+		FileStream oStream = new FileStream(sPath, FileMode.Create);
 		oStream.Write(oBytes, 0, oBytes.Length);
 		oStream.Close();
 		oStream = null;
@@ -704,7 +709,9 @@ public static class clsGlobal
 									if (bOK && !bUpdateError) {
 										try {
 											using (FileStream oOut = File.OpenWrite(Path.Combine(oEntry.FullName.Contains("/") ? Path.GetDirectoryName(gsLanguagePath) : Application.StartupPath, oEntry.FullName.Replace("/", "\\")))) {
-												oEntry.Open().CopyTo(oOut);
+												using (Stream oEntryStream = oEntry.Open()) {
+													oEntryStream.CopyTo(oOut);
+												}
 											}
 										} catch {
 											bUpdateError = true;
@@ -716,7 +723,9 @@ public static class clsGlobal
 										if (bOK && !bUpdateError && oEntry.FullName.Contains("/") && gsLanguagePath.StartsWith(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.DoNotVerify)) && sUsersAppDataPath != Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.DoNotVerify)) {
 											try {
 												using (FileStream oOut = File.OpenWrite(Path.Combine(Path.Combine(sUsersAppDataPath, Assembly.GetExecutingAssembly().GetName().Name), oEntry.FullName.Replace("/", "\\")))) {
-													oEntry.Open().CopyTo(oOut);
+													using (Stream oEntryStream = oEntry.Open()) {
+														oEntryStream.CopyTo(oOut);
+													}
 												}
 											} catch {
 												bUpdateError = true;

@@ -920,13 +920,16 @@ public partial class frmMain : Form
 
     private void pnlTextColour_Click(object sender, EventArgs e)
     {
-        ColorDialogEx dlgColor = new ColorDialogEx(this.CreateGraphics(), clsGlobal.goCurrentLanguage);
+        Graphics oGraphics = this.CreateGraphics();
+        ColorDialogEx dlgColor = new ColorDialogEx(oGraphics, clsGlobal.goCurrentLanguage);
+        oGraphics.Dispose();
         dlgColor.Color = pnlTextColour.BackColor;
         dlgColor.FullOpen = true;
         if (dlgColor.ShowDialog() == DialogResult.OK)
         {
             setTextColour(dlgColor.Color);
         }
+        dlgColor.Dispose();
     }
 
     public void setTextColour(Color oColour)
@@ -938,13 +941,16 @@ public partial class frmMain : Form
 
     private void pnlBackground_Click(object sender, EventArgs e)
     {
-        ColorDialogEx dlgColor = new ColorDialogEx(this.CreateGraphics(), clsGlobal.goCurrentLanguage);
+        Graphics oGraphics = this.CreateGraphics();
+        ColorDialogEx dlgColor = new ColorDialogEx(oGraphics, clsGlobal.goCurrentLanguage);
+        oGraphics.Dispose();
         dlgColor.Color = pnlBackground.BackColor;
         dlgColor.FullOpen = true;
         if (dlgColor.ShowDialog() == DialogResult.OK)
         {
             setBackgroundColour(dlgColor.Color);
         }
+        dlgColor.Dispose();
     }
 
     public void setBackgroundColour(Color oColour)
@@ -1027,7 +1033,7 @@ public partial class frmMain : Form
                             oMsgForm.Location = getMessageLocation(oBitmap);
                             // Visibility runs 0–100 and is scaled to a 0–255 byte opacity. For
                             // example, 100 gives 255 and 50 gives 127.
-                            oMsgForm.SetupForm(oBitmap, (byte)(trkMessageVisibility.Value * 2.55));
+                            oMsgForm.SetupForm(oBitmap, (byte)(trkMessageVisibility.Value * 255 / 100));
                         }
                     }
                 }
@@ -1037,7 +1043,7 @@ public partial class frmMain : Form
                     using (Bitmap oBitmap = (Bitmap)Bitmap.FromFile(sText))
                     {
                         oMsgForm.Location = getMessageLocation(oBitmap);
-                        oMsgForm.SetupForm(oBitmap, (byte)(trkPictureVisibility.Value * 2.55));
+                        oMsgForm.SetupForm(oBitmap, (byte)(trkPictureVisibility.Value * 255 / 100));
                     }
                 }
             }
@@ -2135,6 +2141,7 @@ public partial class frmMain : Form
 
         //Draw the image onto the form:
         e.Graphics.DrawImage(oPictureBox.Image, Rectangle.Round(new RectangleF(0F, 0F, oPictureBox.Size.Width, oPictureBox.Size.Height)), 0, 0, oPictureBox.Image.Width, oPictureBox.Image.Height, System.Drawing.GraphicsUnit.Pixel, att);
+        att.Dispose();
     }
 
     private void pbDelete_Click(object sender, EventArgs e)
