@@ -38,22 +38,22 @@ public class frmMsg : Form
 	[System.Runtime.InteropServices.DllImport("gdi32.dll", EntryPoint = "SelectObject")]
 	private static extern IntPtr SelectObject([System.Runtime.InteropServices.InAttribute()] IntPtr hdc, [System.Runtime.InteropServices.InAttribute()] IntPtr hgdiobj);
 	[System.Runtime.InteropServices.DllImport("user32.dll", EntryPoint = "UpdateLayeredWindow", ExactSpelling = true, SetLastError = true)]
-	private static extern bool UpdateLayeredWindow(IntPtr hwnd, IntPtr hdcDst, ref oPoint pptDst, ref oSize psize, IntPtr hdcSrc, ref oPoint pptSrc, uint crKey, [System.Runtime.InteropServices.InAttribute()] ref BLENDFUNCTION pblend, uint dwFlags);
-	private struct oSize
+	private static extern bool UpdateLayeredWindow(IntPtr hwnd, IntPtr hdcDst, ref POINT pptDst, ref SIZE psize, IntPtr hdcSrc, ref POINT pptSrc, uint crKey, [System.Runtime.InteropServices.InAttribute()] ref BLENDFUNCTION pblend, uint dwFlags);
+	private struct SIZE
 	{
 		public int cx;
 		public int cy;
-		public oSize(int cx, int cy)
+		public SIZE(int cx, int cy)
 		{
 			this.cx = cx;
 			this.cy = cy;
 		}
 	}
-	private struct oPoint
+	private struct POINT
 	{
 		public int x;
 		public int y;
-		public oPoint(int x, int y)
+		public POINT(int x, int y)
 		{
 			this.x = x;
 			this.y = y;
@@ -81,51 +81,42 @@ public class frmMsg : Form
 	public void SetupForm(System.Drawing.Bitmap oBitmap, byte nOpacity)
 	{
 		this.Size = oBitmap.Size;
-		IntPtr zero = System.IntPtr.Zero;
-		IntPtr oldObject = System.IntPtr.Zero;
-		IntPtr intPtr = GetDC(System.IntPtr.Zero);
-		IntPtr intPtr2 = CreateCompatibleDC(intPtr);
+		IntPtr nBitmap = IntPtr.Zero;
+		IntPtr nOldBitmap = IntPtr.Zero;
+		IntPtr nScreenDC = GetDC(IntPtr.Zero);
+		IntPtr nMemoryDC = CreateCompatibleDC(nScreenDC);
 		try
 		{
-			oSize oSize = new oSize(oBitmap.Width, oBitmap.Height);
-			oPoint oPoint = new oPoint(0, 0);
-			oPoint oPoint2 = new oPoint(this.Left, this.Top);
+			SIZE oSize = new SIZE(oBitmap.Width, oBitmap.Height);
+			POINT oSourcePoint = new POINT(0, 0);
+			POINT oTopLeft = new POINT(this.Left, this.Top);
 			BLENDFUNCTION pblend = default(BLENDFUNCTION);
 			pblend.AlphaFormat = 1;
 			pblend.BlendOp = 0;
 			pblend.BlendFlags = 0;
 			pblend.SourceConstantAlpha = nOpacity;
-			zero = oBitmap.GetHbitmap(System.Drawing.Color.FromArgb(0));
-			oldObject = SelectObject(intPtr2, zero);
-			UpdateLayeredWindow(this.Handle, intPtr, ref oPoint2, ref oSize, intPtr2, ref oPoint, 0u, ref pblend, 2u);
-		}
-		catch (System.Exception ex)
-		{
-			throw ex;
+			nBitmap = oBitmap.GetHbitmap(System.Drawing.Color.FromArgb(0));
+			nOldBitmap = SelectObject(nMemoryDC, nBitmap);
+			UpdateLayeredWindow(this.Handle, nScreenDC, ref oTopLeft, ref oSize, nMemoryDC, ref oSourcePoint, 0u, ref pblend, 2u);
 		}
 		finally
 		{
-			ReleaseDC(IntPtr.Zero, intPtr);
-			if (zero != System.IntPtr.Zero)
+			ReleaseDC(IntPtr.Zero, nScreenDC);
+			if (nBitmap != IntPtr.Zero)
 			{
-				SelectObject(intPtr2, oldObject);
-				DeleteObject(zero);
+				SelectObject(nMemoryDC, nOldBitmap);
+				DeleteObject(nBitmap);
 			}
-			DeleteDC(intPtr2);
+			DeleteDC(nMemoryDC);
 		}
 	}
 
 	[System.Runtime.InteropServices.DllImport("user32.dll", EntryPoint = "ReleaseDC")]
 	private static extern bool ReleaseDC(IntPtr hWnd, IntPtr hDC);
 	[System.Runtime.InteropServices.DllImport("gdi32.dll", EntryPoint = "DeleteObject")]
-	private static extern Bool DeleteObject(IntPtr hObject);
-	private enum Bool
-	{
-		False = 0,
-		True
-	}
+	private static extern bool DeleteObject(IntPtr hObject);
 	[System.Runtime.InteropServices.DllImport("gdi32.dll", EntryPoint = "DeleteDC")]
-	private static extern Bool DeleteDC(IntPtr hdc);
+	private static extern bool DeleteDC(IntPtr hdc);
 
 	/// <summary> 
 	/// Clean up any resources being used.
