@@ -203,17 +203,14 @@ public static class clsGlobal
 				oBytes = reader.ReadBytes((int)reader.BaseStream.Length);
 			}
 
-			using (MemoryStream ms = new MemoryStream(oBytes, 0, oBytes.Length)) {
-			}
-
 			// open stream from saved file
 			using (FileStream fileStream = new FileStream(sPath, FileMode.Open)) {
 
 			}
 
-			byte[] strTemp = Encoding.Unicode.GetBytes(Encoding.Unicode.GetString(oBytes));
+			byte[] oUnicodeBytes = Encoding.Unicode.GetBytes(Encoding.Unicode.GetString(oBytes));
 
-			oCategory = (clsCategory)oXML.Deserialize(new MemoryStream(strTemp));
+			oCategory = (clsCategory)oXML.Deserialize(new MemoryStream(oUnicodeBytes));
 		} catch (Exception ex) {
 			if (!bSuppressErrors) {
 				MessageBoxEx.Show(sErrorText + " " + sPath + Environment.NewLine + Environment.NewLine + ex.Message, gsAppName, MessageBoxButtons.OK, MessageBoxIcon.Warning, oLanguage);
@@ -259,17 +256,14 @@ public static class clsGlobal
 				oBytes = reader.ReadBytes((int)reader.BaseStream.Length);
 			}
 
-			using (MemoryStream ms = new MemoryStream(oBytes, 0, oBytes.Length)) {
-			}
-
 			// open stream from saved file
 			using (FileStream fileStream = new FileStream(sPath, FileMode.Open)) {
 
 			}
 
-			byte[] strTemp = Encoding.Unicode.GetBytes(Encoding.Unicode.GetString(oBytes));
+			byte[] oUnicodeBytes = Encoding.Unicode.GetBytes(Encoding.Unicode.GetString(oBytes));
 
-			oPicture = (clsPicture)oXML.Deserialize(new MemoryStream(strTemp));
+			oPicture = (clsPicture)oXML.Deserialize(new MemoryStream(oUnicodeBytes));
 		} catch (Exception ex) {
 			if (!bSuppressErrors) {
 				MessageBoxEx.Show(sErrorText + " " + sPath + Environment.NewLine + Environment.NewLine + ex.Message, gsAppName, MessageBoxButtons.OK, MessageBoxIcon.Warning, oLanguage);
@@ -315,17 +309,14 @@ public static class clsGlobal
 				oBytes = reader.ReadBytes((int)reader.BaseStream.Length);
 			}
 
-			using (MemoryStream ms = new MemoryStream(oBytes, 0, oBytes.Length)) {
-			}
-
 			// open stream from saved file
 			using (FileStream fileStream = new FileStream(sPath, FileMode.Open)) {
 
 			}
 
-			byte[] strTemp = Encoding.Unicode.GetBytes(Encoding.Unicode.GetString(oBytes));
+			byte[] oUnicodeBytes = Encoding.Unicode.GetBytes(Encoding.Unicode.GetString(oBytes));
 
-			oLanguage = (clsLanguage)oXML.Deserialize(new MemoryStream(strTemp));
+			oLanguage = (clsLanguage)oXML.Deserialize(new MemoryStream(oUnicodeBytes));
 		} catch (Exception ex) {
 			if (!bSuppressErrors) {
 				MessageBoxEx.Show(sErrorText + " " + sPath + Environment.NewLine + Environment.NewLine + ex.Message, gsAppName, MessageBoxButtons.OK, MessageBoxIcon.Warning, oLang);
@@ -340,26 +331,26 @@ public static class clsGlobal
 	public static Image GetImageFromFileWithoutLock(string sPath, float fDPI)
 	{
 		if (File.Exists(sPath)) {
-			Bitmap oUnmanged = null;
+			Bitmap oCopy = null;
 
-			using (Bitmap oManaged = new Bitmap(sPath)) {
+			using (Bitmap oFileBitmap = new Bitmap(sPath)) {
 				if (fDPI > 0) {
-					if (oManaged.HorizontalResolution != fDPI || oManaged.VerticalResolution != fDPI) {
-						oManaged.SetResolution(fDPI, fDPI);
+					if (oFileBitmap.HorizontalResolution != fDPI || oFileBitmap.VerticalResolution != fDPI) {
+						oFileBitmap.SetResolution(fDPI, fDPI);
 					}
 				}
 
-				oUnmanged = new Bitmap(oManaged.Width, oManaged.Height);
+				oCopy = new Bitmap(oFileBitmap.Width, oFileBitmap.Height);
 				// The copy keeps the picture's resolution: libgdiplus gives a new bitmap none, which
 				// RemoveImageTransparancy cannot copy
-				oUnmanged.SetResolution(oManaged.HorizontalResolution, oManaged.VerticalResolution);
+				oCopy.SetResolution(oFileBitmap.HorizontalResolution, oFileBitmap.VerticalResolution);
 
-				using (Graphics oGraphics = Graphics.FromImage(oUnmanged)) {
-					oGraphics.DrawImage(oManaged, 0, 0);
+				using (Graphics oGraphics = Graphics.FromImage(oCopy)) {
+					oGraphics.DrawImage(oFileBitmap, 0, 0);
 				}
 			}
 
-			return oUnmanged;
+			return oCopy;
 		} else {
 			return null;
 		}
@@ -427,16 +418,16 @@ public static class clsGlobal
 
 	public static Image RemoveImageTransparancy(Bitmap oBitmap)
 	{
-		Image flattenedimage = new Bitmap(oBitmap.Width, oBitmap.Height);
-		((Bitmap)flattenedimage).SetResolution(oBitmap.HorizontalResolution, oBitmap.VerticalResolution);
+		Bitmap oFlattenedImage = new Bitmap(oBitmap.Width, oBitmap.Height);
+		oFlattenedImage.SetResolution(oBitmap.HorizontalResolution, oBitmap.VerticalResolution);
 
-		using (Graphics gg = Graphics.FromImage(flattenedimage)) {
+		using (Graphics oGraphics = Graphics.FromImage(oFlattenedImage)) {
 			// Make the background of the new image White
-			gg.Clear(Color.White);
+			oGraphics.Clear(Color.White);
 			// Draw the old image over the new background
-			gg.DrawImageUnscaled(oBitmap, 0, 0);
+			oGraphics.DrawImageUnscaled(oBitmap, 0, 0);
 		}
-		return flattenedimage;
+		return oFlattenedImage;
 	}
 
 	//
@@ -772,14 +763,14 @@ public static class clsGlobal
 								}
 							}
 						} else {
-							NativeMethods.PostMessage((IntPtr)0xffff, NativeMethods.FORCE_CLOSE, (IntPtr)0, (IntPtr)0);
+							NativeMethods.PostMessage((IntPtr)NativeMethods.HWND_BROADCAST, NativeMethods.FORCE_CLOSE, IntPtr.Zero, IntPtr.Zero);
 							MessageBoxEx.Show(goCurrentLanguage.UpdateFailedText + ".", gsAppName, MessageBoxButtons.OK, MessageBoxIcon.Warning, goCurrentLanguage);
 						}
 					} else {
 						//
 						//	Close the app now
 						//
-						NativeMethods.PostMessage((IntPtr)0xffff, NativeMethods.UPDATE_COMPLETE, (IntPtr)0, (IntPtr)0);
+						NativeMethods.PostMessage((IntPtr)NativeMethods.HWND_BROADCAST, NativeMethods.UPDATE_COMPLETE, IntPtr.Zero, IntPtr.Zero);
 					}
 				}
 			} else {
