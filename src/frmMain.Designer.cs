@@ -103,7 +103,7 @@ partial class frmMain
         this.mnuExitApp = new System.Windows.Forms.ToolStripMenuItem();
         this.mnuHelp = new System.Windows.Forms.ToolStripMenuItem();
         this.mnuUpdateCheck = new System.Windows.Forms.ToolStripMenuItem();
-        this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
+        this.mnuHelpSeparator = new System.Windows.Forms.ToolStripSeparator();
         this.mnuAbout = new System.Windows.Forms.ToolStripMenuItem();
         this.cmdClose = new System.Windows.Forms.Button();
         this.cmdStart = new System.Windows.Forms.Button();
@@ -1060,7 +1060,7 @@ partial class frmMain
         // 
         this.mnuHelp.DropDownItems.AddRange(new ToolStripItem[] {
         this.mnuUpdateCheck,
-        this.toolStripMenuItem1,
+        this.mnuHelpSeparator,
         this.mnuAbout});
         this.mnuHelp.Name = "mnuHelp";
         this.mnuHelp.Size = new Size(44, 20);
@@ -1074,10 +1074,10 @@ partial class frmMain
         this.mnuUpdateCheck.Text = "Check for Updates";
         this.mnuUpdateCheck.Click += new System.EventHandler(this.mnuUpdateCheck_Click);
         // 
-        // toolStripMenuItem1
+        // mnuHelpSeparator
         // 
-        this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-        this.toolStripMenuItem1.Size = new Size(168, 6);
+        this.mnuHelpSeparator.Name = "mnuHelpSeparator";
+        this.mnuHelpSeparator.Size = new Size(168, 6);
         // 
         // mnuAbout
         // 
@@ -1261,7 +1261,7 @@ partial class frmMain
     private System.Windows.Forms.ToolStripMenuItem mnuExitApp;
     private System.Windows.Forms.ToolStripMenuItem mnuHelp;
     private System.Windows.Forms.ToolStripMenuItem mnuUpdateCheck;
-    private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
+    private System.Windows.Forms.ToolStripSeparator mnuHelpSeparator;
     private System.Windows.Forms.ToolStripMenuItem mnuAbout;
     private System.Windows.Forms.ComboBox cboUpdateOptions;
     private System.Windows.Forms.Label lblCheckProgramUpdate;

@@ -837,7 +837,7 @@ public partial class frmMain : Form
                     {
                         // The slider value becomes an opacity fraction. For example, 75 gives
                         // 0.75.
-                        pbMessagePreview.Image = clsGlobal.ChangeOpacity(oBitmap, trkMessageVisibility.Value / (float)100);
+                        pbMessagePreview.Image = clsGlobal.ChangeOpacity(oBitmap, trkMessageVisibility.Value / 100f);
                     }
                 }
             }
@@ -855,7 +855,7 @@ public partial class frmMain : Form
 
     private void updatePicturePreview()
     {
-        pbPicturePreview.Image = clsGlobal.ChangeOpacity(Properties.Resources.emotion_grin32, trkPictureVisibility.Value / (float)100);
+        pbPicturePreview.Image = clsGlobal.ChangeOpacity(Properties.Resources.emotion_grin32, trkPictureVisibility.Value / 100f);
     }
 
     private void txtPreviewText_TextChanged(object sender, EventArgs e)
@@ -1877,14 +1877,14 @@ public partial class frmMain : Form
     private void checkInSingleClick(CheckedListBox oCheckedListBox, Point oLocation)
     {
         int xPos = 1; // add or minus to get checkbox exactly where you want it
-        int yPos = oCheckedListBox.IndexFromPoint(oLocation);
-        if (yPos != ListBox.NoMatches)
+        int nItemIndex = oCheckedListBox.IndexFromPoint(oLocation);
+        if (nItemIndex != ListBox.NoMatches)
         {
-            Rectangle itemRect = oCheckedListBox.GetItemRectangle(yPos);
+            Rectangle itemRect = oCheckedListBox.GetItemRectangle(nItemIndex);
             int checkBoxSize = 0;
 
             CheckBoxState oCheckBoxState;
-            CheckState chk = oCheckedListBox.GetItemCheckState(yPos);
+            CheckState chk = oCheckedListBox.GetItemCheckState(nItemIndex);
             switch (chk)
             {
                 case CheckState.Checked:
@@ -1927,13 +1927,13 @@ public partial class frmMain : Form
                         // GetItemChecked is true for both Checked and Indeterminate. A click on a
                         // checked or mixed item therefore unchecks it, and only an unchecked item
                         // becomes Checked.
-                        itemCheckCategories(sCategoryPath, oCategory, yPos, (oCheckedListBox.GetItemChecked(yPos) ? CheckState.Unchecked : CheckState.Checked), true);
+                        itemCheckCategories(sCategoryPath, oCategory, nItemIndex, (oCheckedListBox.GetItemChecked(nItemIndex) ? CheckState.Unchecked : CheckState.Checked), true);
                         break;
                     case "lstSubcategories":
-                        itemCheckSubcategories(sCategoryPath, oCategory, yPos, (oCheckedListBox.GetItemChecked(yPos) ? CheckState.Unchecked : CheckState.Checked), true);
+                        itemCheckSubcategories(sCategoryPath, oCategory, nItemIndex, (oCheckedListBox.GetItemChecked(nItemIndex) ? CheckState.Unchecked : CheckState.Checked), true);
                         break;
                     case "lstMessages":
-                        itemCheckMessages(sCategoryPath, oCategory, yPos, (oCheckedListBox.GetItemChecked(yPos) ? CheckState.Unchecked : CheckState.Checked));
+                        itemCheckMessages(sCategoryPath, oCategory, nItemIndex, (oCheckedListBox.GetItemChecked(nItemIndex) ? CheckState.Unchecked : CheckState.Checked));
                         break;
                     default:
                         break;
@@ -2030,13 +2030,10 @@ public partial class frmMain : Form
                     string sPicturePath = Path.Combine(clsGlobal.gsPicturePath, sFilename + ".xml");
 
                     clsPicture oPicture = new clsPicture();
-                    if (oPicture != null)
-                    {
-                        oPicture.Picture = clsGlobal.BitmapToByteArray((Bitmap)oBitmap.Clone(), Path.GetExtension(oFd.FileName));
-                        oPicture.FileExtension = Path.GetExtension(oFd.FileName);
-                        oPicture.Checked = CheckState.Unchecked;
-                        clsGlobal.SavePicture(sPicturePath, oPicture);
-                    }
+                    oPicture.Picture = clsGlobal.BitmapToByteArray((Bitmap)oBitmap.Clone(), Path.GetExtension(oFd.FileName));
+                    oPicture.FileExtension = Path.GetExtension(oFd.FileName);
+                    oPicture.Checked = CheckState.Unchecked;
+                    clsGlobal.SavePicture(sPicturePath, oPicture);
 
                     sPictureFileNames.Add(Path.GetFileNameWithoutExtension(sPicturePath));
                     // For a newly added picture the Tag is seeded with the original file's full
@@ -2136,11 +2133,11 @@ public partial class frmMain : Form
             new[]{fAlpha, z, z, z, z},
             new[]{z, fAlpha, z, z, z},
             new[]{z, z, fAlpha, z, z},
-            new[]{z, z, z, (float)1, z},
-            new[]{z, z, z, z, (float)1}}));
+            new[]{z, z, z, 1f, z},
+            new[]{z, z, z, z, 1f}}));
 
         //Draw the image onto the form:
-        e.Graphics.DrawImage(oPictureBox.Image, Rectangle.Round(new RectangleF(0F, 0F, oPictureBox.Size.Width, oPictureBox.Size.Height)), 0, 0, oPictureBox.Image.Width, oPictureBox.Image.Height, System.Drawing.GraphicsUnit.Pixel, att);
+        e.Graphics.DrawImage(oPictureBox.Image, new Rectangle(0, 0, oPictureBox.Size.Width, oPictureBox.Size.Height), 0, 0, oPictureBox.Image.Width, oPictureBox.Image.Height, System.Drawing.GraphicsUnit.Pixel, att);
         att.Dispose();
     }
 
@@ -2150,7 +2147,7 @@ public partial class frmMain : Form
         // The number after "pbPicture" is the picture's index in oPictures, oCheckBoxes and
         // sPictureFileNames. All three lists must stay parallel, with names matching their
         // positions.
-        string sTagNo = ((PictureBox)((PictureBox)sender).Parent).Name.Replace("pbPicture", "");
+        string sTagNo = oPictureBox.Name.Replace("pbPicture", "");
 
         if (MessageBoxEx.Show(clsGlobal.goCurrentLanguage.DeletePictureQuestionText + "." + Environment.NewLine + Environment.NewLine + clsGlobal.goCurrentLanguage.AreyouSureText + "?", clsGlobal.gsAppName, MessageBoxButtons.YesNo, MessageBoxIcon.Question, clsGlobal.goCurrentLanguage) == DialogResult.Yes)
         {
@@ -2197,7 +2194,7 @@ public partial class frmMain : Form
         }
         else
         {
-            ResetPicturebox((PictureBox)((PictureBox)sender).Parent);
+            ResetPicturebox(oPictureBox);
         }
     }
 
@@ -2327,7 +2324,7 @@ public partial class frmMain : Form
                 if ((nTotal * oPictures[0].Width) > nWidth)
                 {
                     //Wrap into 2 lines
-                    int nWrap = Convert.ToInt32((nWidth - SystemInformation.VerticalScrollBarWidth) / oPictures[0].Width);
+                    int nWrap = (nWidth - SystemInformation.VerticalScrollBarWidth) / oPictures[0].Width;
 
                     #region Picturebox Position
                     for (int i = 0; i <= oPictures.Count - 1; i++)
@@ -2371,10 +2368,10 @@ public partial class frmMain : Form
         CheckBox oCheckBox = (CheckBox)sender;
         // The checkbox name suffix indexes sPictureFileNames to find the picture's XML file. The
         // check state is then written straight back to that file.
-        string sCategoryPath = Path.Combine(clsGlobal.gsPicturePath, sPictureFileNames[int.Parse(oCheckBox.Name.Replace("chkPicture", ""))] + ".xml");
-        clsPicture oPicture = clsGlobal.LoadPicture(sCategoryPath, clsGlobal.goCurrentLanguage.ErrorLoadingFileText, clsGlobal.goCurrentLanguage, false);
+        string sPicturePath = Path.Combine(clsGlobal.gsPicturePath, sPictureFileNames[int.Parse(oCheckBox.Name.Replace("chkPicture", ""))] + ".xml");
+        clsPicture oPicture = clsGlobal.LoadPicture(sPicturePath, clsGlobal.goCurrentLanguage.ErrorLoadingFileText, clsGlobal.goCurrentLanguage, false);
         oPicture.Checked = oCheckBox.CheckState;
-        clsGlobal.SavePicture(sCategoryPath, oPicture);
+        clsGlobal.SavePicture(sPicturePath, oPicture);
     }
 
     #endregion
