@@ -18,7 +18,7 @@ static class clsIsScrollbarVisible
         /// <summary>
         /// The call below reads the window value at index -16.
         /// </summary>
-        ExStyle = -16,
+        Style = -16,
     };
 
     // Scrollbar type
@@ -38,6 +38,6 @@ static class clsIsScrollbarVisible
 
     // Check whether the scrollbar is visible
     public static bool IsScrollbarVisible(IntPtr nHandle, ScrollbarType oScrollBarType)
-        => (GetWindowLong(nHandle, (int)GWL.ExStyle) &
+        => (GetWindowLong(nHandle, (int)GWL.Style) &
         (oScrollBarType == ScrollbarType.Horizontal ? WS_HSCROLL : WS_VSCROLL)) != 0;
 }

@@ -34,22 +34,22 @@ public class clsLanguage
     // Display option group box
     public string DisplayOptionsGroupText;
 
-    // Simulated scrollbar prefix option
+    // Message frequency option, before the number
     public string DisplayOption1PrefixText;
 
-    // Simulated scrollbar suffix option
+    // Message frequency option, after the number
     public string DisplayOption1SuffixText;
 
-    // Sound effect prefix option
+    // Message duration option, before the number
     public string DisplayOption2PrefixText;
 
-    // Sound effect suffix option
+    // Message duration option, after the number
     public string DisplayOption2SuffixText;
 
-    // Only display one message at a time
+    // Message location option
     public string DisplayOption3Text;
 
-    // Message can appear in any of these places option
+    // Message locations
     public string MessageLocation1Text;
     /// <summary>
     /// The six location texts are separate fields, one per place option, numbered 1 to 6.
@@ -63,49 +63,49 @@ public class clsLanguage
     // Application options group box
     public string ApplicationOptionsGroupText;
 
-    // Start application with Windows option
+    // Language option
     public string ApplicationOption1Text;
 
-    // Show/Hide desktop icons when the messages are running
+    // Start application with Windows option
     public string ApplicationOption2Text;
 
-    // Keep the main window on top of all other windows
+    // Show messages immediately option
     public string ApplicationOption3Text;
 
     // Message options group box
     public string MessageOptionsGroupText;
 
-    // Messages appear randomly
+    // Font
     public string MessageOption1Text;
 
-    // Delay between each message
+    // Size
     public string MessageOption2Text;
 
-    // Message display time
+    // Style
     public string MessageOption3Text;
 
-    // Opacity / Transparency
+    // Text colour
     public string MessageOption4Text;
 
-    // Position
+    // Background
     public string MessageOption5Text;
 
-    // Size
+    // Transparent background
     public string MessageOption6Text;
 
-    // Greyscale percentage
+    // Visibility
     public string MessageOption7Text;
 
-    // Font size
+    // Lighter
     public string MessageOption8Text;
 
-    // Font color
+    // Darker
     public string MessageOption9Text;
 
     // Message preview group box
     public string MessagePreviewGroupText;
 
-    // Use Playback Test option
+    // Preview text
     public string MessagePreviewOption1Text;
 
     // Picture options group box
